@@ -756,6 +756,7 @@ namespace Soltenix.PantallaApp.Formularios
             this.Label_9.Size = new System.Drawing.Size(79, 20);
             this.Label_9.TabIndex = 0;
             this.Label_9.Text = "PANEL 9";
+            this.Label_9.Click += new System.EventHandler(this.Panel_9_Click);
             // 
             // Group_10
             // 
@@ -819,6 +820,7 @@ namespace Soltenix.PantallaApp.Formularios
             this.Label_10.Size = new System.Drawing.Size(89, 20);
             this.Label_10.TabIndex = 0;
             this.Label_10.Text = "PANEL 10";
+            this.Label_10.Click += new System.EventHandler(this.Panel_10_Click);
             // 
             // PantallaCocina
             // 
