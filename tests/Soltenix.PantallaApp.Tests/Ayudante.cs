@@ -69,11 +69,17 @@ namespace Soltenix.PantallaApp.Tests
                 Thread.Sleep(20);
             }
             if (pantalla != null)
-            {
-                f.GetType().GetField("pantalla", Privado).SetValue(f, pantalla);
-                Tick(f, "tmrActualizaPantalla_Tick");
-            }
+                CambiaPantalla(f, pantalla);
             return f;
+        }
+
+        /// <summary>
+        /// Gives the open screen another screen name and fills its slots again.
+        /// </summary>
+        public static void CambiaPantalla(Form f, string pantalla)
+        {
+            f.GetType().GetField("pantalla", Privado).SetValue(f, pantalla);
+            Tick(f, "tmrActualizaPantalla_Tick");
         }
 
         public static T Campo<T>(object o, string nombre)

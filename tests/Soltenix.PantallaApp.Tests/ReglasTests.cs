@@ -58,8 +58,7 @@ namespace Soltenix.PantallaApp.Tests
             {
                 Assert.Equal("2 COLA\nAGUA", Ctl(f, "Label_1").Text);
                 Assert.Equal("3 JUGO\nTE DE MANZANA", Ctl(f, "Label_2").Text);
-                f.GetType().GetField("pantalla", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(f, "REFRESCOS");
-                Tick(f, "tmrActualizaPantalla_Tick");
+                CambiaPantalla(f, "REFRESCOS");
                 Assert.Equal("COLA\nAGUA", Ctl(f, "Label_1").Text);
                 Assert.Equal("JUGO\nTE DE MANZANA", Ctl(f, "Label_2").Text);
             }
