@@ -45,6 +45,11 @@ namespace Soltenix.PantallaApp.Tests
                 pantalla, comanda, segundos, texto, cantidad, cod, anulada, delivery, completada);
         }
 
+        public static object Ajuste(string nombre)
+        {
+            return Sql("SELECT valor FROM configuracion WHERE nombre = @p0", nombre);
+        }
+
         public static void Limpia(string pantalla)
         {
             Sql("DELETE FROM comandasenpantalla WHERE pantalla = @p0", pantalla);

@@ -22,9 +22,9 @@ namespace Soltenix.PantallaApp.Tests
             {
                 Assert.Equal(usuario, Campo<string>(f, "pantalla"));
                 Assert.Equal(0L, Sql("SELECT count(*) FROM comandasenpantalla WHERE completada"));
-                Assert.Equal(Sql("SELECT valor FROM configuracion WHERE nombre = 'WN_TIEMPO1'"), Ctl(f, "t1").Text);
-                Assert.Equal(Sql("SELECT valor FROM configuracion WHERE nombre = 'WN_TIEMPO2'"), Ctl(f, "t2").Text);
-                Assert.Equal(1000 * int.Parse((string)Sql("SELECT valor FROM configuracion WHERE nombre = 'WC_INT_PEDIDO'")),
+                Assert.Equal(Ajuste("WN_TIEMPO1"), Ctl(f, "t1").Text);
+                Assert.Equal(Ajuste("WN_TIEMPO2"), Ctl(f, "t2").Text);
+                Assert.Equal(1000 * int.Parse((string)Ajuste("WC_INT_PEDIDO")),
                     Campo<Timer>(f, "tmrActualizaPantalla").Interval);
                 Assert.Equal(900002, Ctl(f, "Label_1").Tag);
             }
@@ -121,8 +121,8 @@ namespace Soltenix.PantallaApp.Tests
         [Fact]
         public void Ajustes_GuardaLosTiemposSoloConDigitosYCancelarNoGuarda()
         {
-            var t1 = Sql("SELECT valor FROM configuracion WHERE nombre = 'WN_TIEMPO1'");
-            var t2 = Sql("SELECT valor FROM configuracion WHERE nombre = 'WN_TIEMPO2'");
+            var t1 = Ajuste("WN_TIEMPO1");
+            var t2 = Ajuste("WN_TIEMPO2");
             try
             {
                 using (var f = Abre("T_AJUSTES"))
@@ -145,8 +145,8 @@ namespace Soltenix.PantallaApp.Tests
                     Ctl(f, "t2").Text = "8";
                     Assert.Equal(new[] { "Mensaje al Usuario|la grabacion se realizo exitosamente" },
                         Responde(DialogResult.OK, () => Tick(f, "btnAceptar_Click")));
-                    Assert.Equal("7", Sql("SELECT valor FROM configuracion WHERE nombre = 'WN_TIEMPO1'"));
-                    Assert.Equal("8", Sql("SELECT valor FROM configuracion WHERE nombre = 'WN_TIEMPO2'"));
+                    Assert.Equal("7", Ajuste("WN_TIEMPO1"));
+                    Assert.Equal("8", Ajuste("WN_TIEMPO2"));
                     Assert.False(Ctl(f, "gbxConfiguracion").Visible);
                     Assert.True(Campo<Timer>(f, "tmrActualizaPantalla").Enabled);
 
@@ -161,7 +161,7 @@ namespace Soltenix.PantallaApp.Tests
                     Tick(f, "btnCancelar_Click");
                     Assert.False(Ctl(f, "gbxConfiguracion").Visible);
                     Assert.True(Campo<Timer>(f, "tmrMovimientoTexto").Enabled);
-                    Assert.Equal("8", Sql("SELECT valor FROM configuracion WHERE nombre = 'WN_TIEMPO2'"));
+                    Assert.Equal("8", Ajuste("WN_TIEMPO2"));
                 }
             }
             finally
