@@ -568,9 +568,11 @@ namespace Soltenix.PantallaApp.Formularios
   
             // KeyData is the key plus its modifier flags. The flags and key codes use separate
             // bits, so the sum equals Keys.Control | Keys.NumPad0. Opening the box stops refresh
-            // and scrolling while t1 and t2 are edited.
+            // and scrolling while t1 and t2 are edited, and ends the key preview so that keys typed
+            // there only type.
             if (Convert.ToInt32(e.KeyData) == (Convert.ToInt32(Keys.Control) + Convert.ToInt32(Keys.NumPad0)))
             {
+                KeyPreview = false;
                 gbxConfiguracion.Visible = true;
                 t1.Enabled = true;
                 t2.Enabled = true;
@@ -729,10 +731,12 @@ namespace Soltenix.PantallaApp.Formularios
 
         /// <summary>
         /// Refresh and scrolling restart before saving, whatever the outcome. On failure the boxes
-        /// reload the stored values, so colouring uses what was saved.
+        /// reload the stored values before the message, so colouring uses what was saved.
+        /// The hidden button keeps the focus under Mono, so the form previews the keys again.
         /// </summary>
         private void btnAceptar_Click(object sender, EventArgs e)
         {
+            KeyPreview = true;
             gbxConfiguracion.Visible = false;
             t1.Enabled = false;
             t2.Enabled = false;
@@ -748,9 +752,9 @@ namespace Soltenix.PantallaApp.Formularios
                 
             else
             { 
-                MessageBox.Show("No se pudo realizar la operacion", "Mensaje al Usuario");
                 t1.Text = _ConfiguracionManager.ObtieneValorConfig("WN_TIEMPO1");
                 t2.Text = _ConfiguracionManager.ObtieneValorConfig("WN_TIEMPO2");
+                MessageBox.Show("No se pudo realizar la operacion", "Mensaje al Usuario");
             }
                 
 
@@ -767,13 +771,17 @@ namespace Soltenix.PantallaApp.Formularios
         }
 
         /// <summary>
-        /// Hides the box and restarts the timers without saving.
+        /// Hides the box and restarts the timers without saving, as btnAceptar_Click does; the
+        /// boxes get the stored values back, so colouring never parses what was left unsaved.
         /// </summary>
         private void btnCancelar_Click(object sender, EventArgs e)
         {
+            KeyPreview = true;
             gbxConfiguracion.Visible = false;
             t1.Enabled = false;
             t2.Enabled = false;
+            t1.Text = _ConfiguracionManager.ObtieneValorConfig("WN_TIEMPO1");
+            t2.Text = _ConfiguracionManager.ObtieneValorConfig("WN_TIEMPO2");
             tmrMovimientoTexto.Enabled = true;
             tmrActualizaPantalla.Enabled = true;
         }

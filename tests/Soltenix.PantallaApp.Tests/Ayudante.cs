@@ -107,6 +107,15 @@ namespace Soltenix.PantallaApp.Tests
             Llama(f, "PantallaCocina_KeyUp", f, new KeyEventArgs(teclas));
         }
 
+        /// <summary>
+        /// Hands a key release (WM_KEYUP) to the control holding the focus, as the runtime does.
+        /// </summary>
+        public static void TeclaEnFoco(Form f, Keys tecla)
+        {
+            var m = Message.Create(f.ActiveControl.Handle, 0x101, (IntPtr)tecla, IntPtr.Zero);
+            typeof(Control).GetMethod("WndProc", Privado).Invoke(f.ActiveControl, new object[] { m });
+        }
+
         public static Control Ctl(Form f, string nombre)
         {
             return f.Controls.Find(nombre, true)[0];

@@ -123,6 +123,8 @@ namespace Soltenix.PantallaApp.Tests
         {
             var t1 = Ajuste("WN_TIEMPO1");
             var t2 = Ajuste("WN_TIEMPO2");
+            Limpia("T_AJUSTES");
+            Inserta("T_AJUSTES", 1, "POLLO");
             try
             {
                 using (var f = Abre("T_AJUSTES"))
@@ -152,20 +154,29 @@ namespace Soltenix.PantallaApp.Tests
 
                     Tecla(f, Keys.Control | Keys.NumPad0);
                     Ctl(f, "t1").Text = "";
+                    Ctl(f, "btnAceptar").Focus();
                     Assert.Equal(new[] { "Mensaje al Usuario|No se pudo realizar la operacion" },
                         Responde(DialogResult.OK, () => Tick(f, "btnAceptar_Click")));
                     Assert.Equal("7", Ctl(f, "t1").Text);
+                    Assert.Single(Responde(DialogResult.No, () => TeclaEnFoco(f, Keys.NumPad1)));
 
                     Tecla(f, Keys.Control | Keys.NumPad0);
+                    Ctl(f, "t1").Text = "";
                     Ctl(f, "t2").Text = "9";
+                    Ctl(f, "btnCancelar").Focus();
                     Tick(f, "btnCancelar_Click");
                     Assert.False(Ctl(f, "gbxConfiguracion").Visible);
                     Assert.True(Campo<Timer>(f, "tmrMovimientoTexto").Enabled);
                     Assert.Equal("8", Ajuste("WN_TIEMPO2"));
+                    Tick(f, "tmrActualizaPantalla_Tick");
+                    Assert.Equal("7", Ctl(f, "t1").Text);
+                    Assert.Equal("8", Ctl(f, "t2").Text);
+                    Assert.Single(Responde(DialogResult.No, () => TeclaEnFoco(f, Keys.NumPad1)));
                 }
             }
             finally
             {
+                Limpia("T_AJUSTES");
                 Sql("UPDATE configuracion SET valor = @p0 WHERE nombre = 'WN_TIEMPO1'", t1);
                 Sql("UPDATE configuracion SET valor = @p0 WHERE nombre = 'WN_TIEMPO2'", t2);
             }
