@@ -160,9 +160,12 @@ namespace Soltenix.PantallaApp.Formularios
             {
                 // Only labels taller than 300 pixels scroll, moving upward 4 pixels per tick.
                 // tmrMovimientoTexto keeps the default 100 ms interval, which gives about 40
-                // pixels a second. Shorter labels never move.
+                // pixels a second. Shorter labels sit at their design place, Top 17, also when
+                // the slot's previous order had scrolled.
                 if (Label[i].Height > 300)
                     Marquee(Panel[i], Label[i], (byte)2, 4);
+                else
+                    Label[i].Top = 17;
             }
         }
         
@@ -171,6 +174,7 @@ namespace Soltenix.PantallaApp.Formularios
             // NumeroControlPanel runs from 1 to 10, while every control array is indexed from 0.
             Label[NumeroControlPanel - 1].BackColor = Color.Transparent;
             Group[NumeroControlPanel - 1].Tag = Punto.ToString();
+            Label[NumeroControlPanel - 1].MinimumSize = Size.Empty;
             Label[NumeroControlPanel - 1].Text = Texto;
             Group[NumeroControlPanel - 1].ForeColor = Color.White;
             PictureBox[NumeroControlPanel - 1].Visible = false;
@@ -215,10 +219,12 @@ namespace Soltenix.PantallaApp.Formularios
                     }
                     break;
             }
-            // Width is capped at 250 pixels and height is left unbounded (0). With AutoSize, a
-            // long order wraps and grows downward, and a height over 300 pixels is what makes
-            // tmrMovimientoTexto scroll it.
+            // Width is capped at 250 pixels and height is left unbounded (0). A long order wraps
+            // and grows downward, and a height over 300 pixels is what makes tmrMovimientoTexto
+            // scroll it. Mono's AutoSize ignores the wrapping when it sets the height, so the
+            // wrapped height is set as the minimum; the previous order's minimum was cleared above.
             Label[NumeroControlPanel - 1].MaximumSize= new Size(250, 0);
+            Label[NumeroControlPanel - 1].MinimumSize = new Size(0, Label[NumeroControlPanel - 1].GetPreferredSize(Label[NumeroControlPanel - 1].MaximumSize).Height);
             Panel[NumeroControlPanel - 1].Tag = Fecha_Hora;
             Label[NumeroControlPanel - 1].Tag = NumComanda;
 

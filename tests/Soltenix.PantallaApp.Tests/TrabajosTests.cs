@@ -188,19 +188,27 @@ namespace Soltenix.PantallaApp.Tests
             Limpia("T_MUEVE");
             Inserta("T_MUEVE", 1, string.Join(" - ", new string('X', 30).ToCharArray()), segundos: 10);
             Inserta("T_MUEVE", 2, "CORTO");
+            Inserta("T_MUEVE", 3, "POLLO A LA BRASA CON PAPAS FRITAS - ENSALADA - GASEOSA");
             using (var f = Abre("T_MUEVE"))
             {
+                var envuelto = Ctl(f, "Label_3");
+                Assert.True(envuelto.Height >= envuelto.GetPreferredSize(new Size(250, 0)).Height);
                 var alto = Ctl(f, "Label_1");
                 var corto = Ctl(f, "Label_2");
                 Assert.True(alto.Height > 300);
-                int arriba = alto.Top, arribaCorto = corto.Top;
+                int arriba = alto.Top;
                 Tick(f, "tmrMovimientoTexto_Tick");
                 Assert.Equal(arriba - 4, alto.Top);
-                Assert.Equal(arribaCorto, corto.Top);
+                Assert.Equal(17, corto.Top);
 
                 alto.Top = -alto.Height;
                 Tick(f, "tmrMovimientoTexto_Tick");
                 Assert.Equal(Ctl(f, "Panel_1").Height, alto.Top);
+
+                Responde(DialogResult.Yes, () => Tecla(f, Keys.NumPad1));
+                Tick(f, "tmrMovimientoTexto_Tick");
+                Assert.Equal("1 CORTO", alto.Text);
+                Assert.Equal(17, alto.Top);
             }
             Limpia("T_MUEVE");
         }
