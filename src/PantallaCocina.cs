@@ -262,8 +262,9 @@ namespace Soltenix.PantallaApp.Formularios
             // change the colour.
             TimeSpan Diferencia = _ConfiguracionManager.FechaServidor() - Comanda;
 
+            // Whole hours count as minutes, so an order waiting over an hour stays red.
             hhDiferencia = Diferencia.Hours;
-            mmDiferencia = Diferencia.Minutes;
+            mmDiferencia = hhDiferencia * 60 + Diferencia.Minutes;
             ssDiferencia = Diferencia.Seconds;
 
             // Colours are reset first so that a slot reused by a newer order does not keep the
@@ -355,9 +356,9 @@ namespace Soltenix.PantallaApp.Formularios
             if (Dt.Rows.Count > 0)
             {
                 // Panel.Tag receives only the time part of this format. "dd/MM/yyyy " is 11
-                // characters, so Substring(11) leaves the eight-character time that CambiaColor
-                // reads at offsets 0, 3 and 6.
-                string mFormato = "dd/MM/yyyy hh:mm:ss";
+                // characters, so Substring(11) leaves the eight-character 24-hour time that
+                // CambiaColor reads at offsets 0, 3 and 6.
+                string mFormato = "dd/MM/yyyy HH:mm:ss";
                 // The first row opens the first order. Its number, invoice, time and flags are
                 // written to slot 1 when its group ends.
                 int nComanda = Int32.Parse(Dt.Rows[0]["Comanda"].ToString());                
@@ -586,8 +587,9 @@ namespace Soltenix.PantallaApp.Formularios
                 tmrActualizaPantalla.Enabled = false;
             }
 
-            // NumPad1 to NumPad9 close slots 1 to 9 and NumPad0 closes slot 10. A null Label.Tag
-            // marks an empty slot, and no dialog is shown for it.
+            // NumPad1 to NumPad9 close slots 1 to 9 and NumPad0 without modifiers closes slot 10,
+            // so Ctrl+NumPad0 only opens the box. A null Label.Tag marks an empty slot, and no
+            // dialog is shown for it.
             if (e.KeyCode == Keys.NumPad1 && Label[0].Tag != null &&
                 MessageBox.Show("¿Esta seguro de Completar " + Group_1.Text.Trim() + "?", mensaje, botones) == DialogResult.Yes)
             {
@@ -685,7 +687,7 @@ namespace Soltenix.PantallaApp.Formularios
                 tmrActualizaPantalla_Tick(sender, e);
             }
 
-            if (e.KeyCode == Keys.NumPad0 && Label[9].Tag != null &&
+            if (e.KeyData == Keys.NumPad0 && Label[9].Tag != null &&
                 MessageBox.Show("¿Esta seguro de Completar " + Group_10.Text.Trim() + "?", mensaje, botones) == DialogResult.Yes)
             {
                 CodigoPuntodeVenta(Group[9].Tag.ToString().Trim());
@@ -849,7 +851,8 @@ namespace Soltenix.PantallaApp.Formularios
                             Thread MiThread1 = new Thread(new ThreadStart(Alarma));
                             MiThread1.Start();
                             // The UI thread sleeps for one second here, so the screen neither
-                            // repaints nor takes keys during the alarm.
+                            // repaints nor takes keys; the alarm that Alarma hands back to this
+                            // thread starts after it.
                             Thread.Sleep(1000);
                             MiThread1.Abort(); 
                         }
@@ -870,12 +873,16 @@ namespace Soltenix.PantallaApp.Formularios
 
        
         /// <summary>
-        /// Plays the file whose existence timer1_Tick checked.
+        /// Plays the file whose existence timer1_Tick checked. It runs on another thread, so the
+        /// player, a control of the form, is handed to the form's own thread.
         /// </summary>
         void Alarma()
         {
-            axWindowsMediaPlayer1.URL = @"e:\alarm.mp3";
-            axWindowsMediaPlayer1.Ctlcontrols.play();
+            BeginInvoke((MethodInvoker)delegate
+            {
+                axWindowsMediaPlayer1.URL = @"e:\alarm.mp3";
+                axWindowsMediaPlayer1.Ctlcontrols.play();
+            });
         }
 
 

@@ -89,6 +89,11 @@ namespace Soltenix.PantallaApp.Tests
                 Assert.Equal(Color.Black, Ctl(f, "Label_2").ForeColor);
                 Assert.Equal(Color.Yellow, Ctl(f, "Panel_3").BackColor);
                 Assert.Equal(Color.White, Ctl(f, "Panel_4").BackColor);
+
+                Inserta("T_COLOR", 5, "E", segundos: 61 * 60);
+                Tick(f, "tmrActualizaPantalla_Tick");
+                Assert.Equal(5, Ctl(f, "Label_1").Tag);
+                Assert.Equal(Color.Red, Ctl(f, "Panel_1").BackColor);
             }
             Limpia("T_COLOR");
         }
@@ -114,6 +119,12 @@ namespace Soltenix.PantallaApp.Tests
                 Responde(DialogResult.Yes, () => Tecla(f, Keys.NumPad1));
                 Assert.True(Completada("T_COMPLETA", 20));
                 Assert.Equal("", Ctl(f, "Label_1").Text);
+
+                for (int comanda = 30; comanda < 40; comanda++)
+                    Inserta("T_COMPLETA", comanda, "PLATO");
+                Tick(f, "tmrActualizaPantalla_Tick");
+                foreach (var espacio in new[] { 9, 10 })
+                    Assert.Single(Responde(DialogResult.No, () => Llama(Ctl(f, "Label_" + espacio), "OnClick", EventArgs.Empty)));
             }
             Limpia("T_COMPLETA");
         }
@@ -218,7 +229,7 @@ namespace Soltenix.PantallaApp.Tests
         {
             Limpia("T_ALARMA");
             var salida = Console.Out;
-            var escrito = new StringWriter();
+            var escrito = new Escritor();
             using (var f = Abre("T_ALARMA"))
             {
                 try
@@ -234,7 +245,9 @@ namespace Soltenix.PantallaApp.Tests
                     Assert.Equal("", escrito.ToString());
                     Inserta("T_ALARMA", 2, "SOPA");
                     Tick(f, "timer1_Tick");
+                    Application.DoEvents();
                     Assert.Equal(@"e:\alarm.mp3" + Environment.NewLine, escrito.ToString());
+                    Assert.Equal(System.Threading.Thread.CurrentThread.ManagedThreadId, escrito.Hilo);
                 }
                 finally
                 {
@@ -243,6 +256,20 @@ namespace Soltenix.PantallaApp.Tests
                 }
             }
             Limpia("T_ALARMA");
+        }
+
+        /// <summary>
+        /// Keeps what is written and the thread that wrote the last line.
+        /// </summary>
+        class Escritor : StringWriter
+        {
+            public int Hilo;
+
+            public override void WriteLine(string valor)
+            {
+                Hilo = System.Threading.Thread.CurrentThread.ManagedThreadId;
+                base.WriteLine(valor);
+            }
         }
 
         [Fact]
