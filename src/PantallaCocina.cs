@@ -124,25 +124,25 @@ namespace Soltenix.PantallaApp.Formularios
         {
             switch (Direccion)
             {
-                case (byte)0:
+                case 0:
                     if (aCtrl.Left <= 0 - aCtrl.Width)
                         aCtrl.Left = Panel.Width;
                     else
                         aCtrl.Left = aCtrl.Left - speed;
                     break;
-                case (byte)1:
+                case 1:
                     if (aCtrl.Left >= Panel.Width)
                         aCtrl.Left = 0 - aCtrl.Width;
                     else
                         aCtrl.Left = aCtrl.Left + speed;
                     break;
-                case (byte)2:
+                case 2:
                     if (aCtrl.Top <= 0 - aCtrl.Height)
                         aCtrl.Top = Panel.Height;
                     else
                         aCtrl.Top = aCtrl.Top - speed;
                     break;
-                case (byte)3:
+                case 3:
                     if (aCtrl.Top >= Panel.Height)
                         aCtrl.Top = 0 - aCtrl.Height;
                     else
@@ -163,7 +163,7 @@ namespace Soltenix.PantallaApp.Formularios
                 // pixels a second. Shorter labels sit at their design place, Top 17, also when
                 // the slot's previous order had scrolled.
                 if (Label[i].Height > 300)
-                    Marquee(Panel[i], Label[i], (byte)2, 4);
+                    Marquee(Panel[i], Label[i], 2, 4);
                 else
                     Label[i].Top = 17;
             }
@@ -173,7 +173,7 @@ namespace Soltenix.PantallaApp.Formularios
         {
             // NumeroControlPanel runs from 1 to 10, while every control array is indexed from 0.
             Label[NumeroControlPanel - 1].BackColor = Color.Transparent;
-            Group[NumeroControlPanel - 1].Tag = Punto.ToString();
+            Group[NumeroControlPanel - 1].Tag = Punto;
             Label[NumeroControlPanel - 1].MinimumSize = Size.Empty;
             Label[NumeroControlPanel - 1].Text = Texto;
             Group[NumeroControlPanel - 1].ForeColor = Color.White;
@@ -438,16 +438,16 @@ namespace Soltenix.PantallaApp.Formularios
                             switch (Linea)
                             {
                                 case 1:
-                                    ActivaPanel(Linea, Contenido.Trim(), Convert.ToDateTime(dFechaHora).ToString(mFormato).Substring(11), nComanda, PuntoVenta);
+                                    ActivaPanel(Linea, Contenido.Trim(), dFechaHora.ToString(mFormato).Substring(11), nComanda, PuntoVenta);
                                     break;
                                 case 10:
-                                    ActivaPanel(Linea, Contenido.Trim(), Convert.ToDateTime(dFechaHora).ToString(mFormato).Substring(11), nComanda, PuntoVenta);
+                                    ActivaPanel(Linea, Contenido.Trim(), dFechaHora.ToString(mFormato).Substring(11), nComanda, PuntoVenta);
                                     break;
                                 default:
                                     
                                     if (i == Dt.Rows.Count)
                                     {
-                                    ActivaPanel(Linea, Contenido.Trim(), Convert.ToDateTime(dFechaHora).ToString(mFormato).Substring(11), nComanda, PuntoVenta);
+                                    ActivaPanel(Linea, Contenido.Trim(), dFechaHora.ToString(mFormato).Substring(11), nComanda, PuntoVenta);
 
                                     }
                                     break;
@@ -462,7 +462,7 @@ namespace Soltenix.PantallaApp.Formularios
                                 // PuntoVenta with the new row. That way the old slot still shows
                                 // its own data. Moving this call after them would put the new
                                 // order on the old slot.
-                                ActivaPanel(Linea, Contenido.Trim(), Convert.ToDateTime(dFechaHora).ToString(mFormato).Substring(11), nComanda, PuntoVenta);
+                                ActivaPanel(Linea, Contenido.Trim(), dFechaHora.ToString(mFormato).Substring(11), nComanda, PuntoVenta);
 
                                 Linea = Linea + 1;
                                 if (Linea <= 10)
@@ -527,7 +527,7 @@ namespace Soltenix.PantallaApp.Formularios
                                 // later row would flush it.
                                 if (i == Dt.Rows.Count && Linea <= 10)
                                 {
-                                    ActivaPanel(Linea, Contenido.Trim(), Convert.ToDateTime(dFechaHora).ToString(mFormato).Substring(11), nComanda, PuntoVenta);
+                                    ActivaPanel(Linea, Contenido.Trim(), dFechaHora.ToString(mFormato).Substring(11), nComanda, PuntoVenta);
                                 }
                             }
                         }
@@ -573,11 +573,10 @@ namespace Soltenix.PantallaApp.Formularios
             string mensaje = "Confirmación";
             MessageBoxButtons botones = MessageBoxButtons.YesNo;
   
-            // KeyData is the key plus its modifier flags. The flags and key codes use separate
-            // bits, so the sum equals Keys.Control | Keys.NumPad0. Opening the box stops refresh
-            // and scrolling while t1 and t2 are edited, and ends the key preview so that keys typed
+            // KeyData is the key plus its modifier flags. Opening the box stops refresh and
+            // scrolling while t1 and t2 are edited, and ends the key preview so that keys typed
             // there only type.
-            if (Convert.ToInt32(e.KeyData) == (Convert.ToInt32(Keys.Control) + Convert.ToInt32(Keys.NumPad0)))
+            if (e.KeyData == (Keys.Control | Keys.NumPad0))
             {
                 KeyPreview = false;
                 gbxConfiguracion.Visible = true;
@@ -671,7 +670,7 @@ namespace Soltenix.PantallaApp.Formularios
             }
 
             // Alt+Ctrl+End closes the form after confirmation; the form has no control box.
-            if (Convert.ToInt32(e.KeyData) == (Convert.ToInt32(Keys.Alt) + Convert.ToInt32(Keys.Control) + Convert.ToInt32(Keys.End)) &&
+            if (e.KeyData == (Keys.Alt | Keys.Control | Keys.End) &&
                 MessageBox.Show("¿Estas seguro de Salir?", mensaje, botones) == DialogResult.Yes)
             {
                 this.Close();
@@ -702,7 +701,7 @@ namespace Soltenix.PantallaApp.Formularios
             // Only the first space-separated word of Cadena is compared with Descripcion, because
             // the loop stops after index 0. PuntoVenta is overwritten with that word. If no
             // description matches, CodPuntoVenta keeps the value from the previous call.
-            string[] unArray= Cadena.ToString().Split(' ');
+            string[] unArray= Cadena.Split(' ');
 
             for (int i = 0; i < unArray.Length; i++)
             {
