@@ -57,8 +57,6 @@ namespace Soltenix.PantallaApp.Formularios
         bool Anulado;
         bool Delivery;
 
-        ResultadoDto oki;
-
         public PantallaCocina()
         {
             InitializeComponent();
@@ -705,8 +703,7 @@ namespace Soltenix.PantallaApp.Formularios
 
             for (int i = 0; i < unArray.Length; i++)
             {
-                var CadenadeTexto = unArray[i];
-                PuntoVenta= CadenadeTexto;
+                PuntoVenta= unArray[i];
 
                 foreach (DataRow row in dtPuntos.Rows)
                 {
@@ -855,9 +852,8 @@ namespace Soltenix.PantallaApp.Formularios
                             Thread.Sleep(1000);
                             MiThread1.Abort(); 
                         }
-                        catch (Exception err)
+                        catch (Exception)
                         {
-                            string msg = err.Message;
                         }
 
                     }
@@ -901,7 +897,7 @@ namespace Soltenix.PantallaApp.Formularios
             {
                 CodigoPuntodeVenta(Group[0].Tag.ToString().Trim());
 
-                oki=_PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[0].Tag.ToString()), CodPuntoVenta,pantalla.Trim(),Int32.Parse(PictureBox[0].Tag.ToString()));
+                _PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[0].Tag.ToString()), CodPuntoVenta,pantalla.Trim(),Int32.Parse(PictureBox[0].Tag.ToString()));
 
                 tmrActualizaPantalla_Tick(sender, e);
             }
@@ -920,7 +916,7 @@ namespace Soltenix.PantallaApp.Formularios
             {
                 CodigoPuntodeVenta(Group[0].Tag.ToString().Trim());
 
-                oki=_PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[0].Tag.ToString()), CodPuntoVenta, pantalla, Int32.Parse(PictureBox[0].Tag.ToString()));
+                _PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[0].Tag.ToString()), CodPuntoVenta, pantalla, Int32.Parse(PictureBox[0].Tag.ToString()));
             }
             
 
@@ -936,7 +932,7 @@ namespace Soltenix.PantallaApp.Formularios
             {
                 CodigoPuntodeVenta(Group[1].Tag.ToString().Trim());
 
-                oki=_PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[1].Tag.ToString()), CodPuntoVenta,pantalla.Trim(),Int32.Parse(PictureBox[1].Tag.ToString()));
+                _PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[1].Tag.ToString()), CodPuntoVenta,pantalla.Trim(),Int32.Parse(PictureBox[1].Tag.ToString()));
                 tmrActualizaPantalla_Tick(sender, e);
             }
         }
@@ -956,7 +952,7 @@ namespace Soltenix.PantallaApp.Formularios
             {
                 CodigoPuntodeVenta(Group[2].Tag.ToString().Trim());
 
-                oki=_PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[2].Tag.ToString()), CodPuntoVenta,pantalla.Trim(),Int32.Parse(PictureBox[2].Tag.ToString()));
+                _PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[2].Tag.ToString()), CodPuntoVenta,pantalla.Trim(),Int32.Parse(PictureBox[2].Tag.ToString()));
                 tmrActualizaPantalla_Tick(sender, e);
             }
 
@@ -972,7 +968,7 @@ namespace Soltenix.PantallaApp.Formularios
             {
                 CodigoPuntodeVenta(Group[3].Tag.ToString().Trim());
 
-                oki=_PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[3].Tag.ToString()), CodPuntoVenta, pantalla.Trim(),Int32.Parse(PictureBox[3].Tag.ToString()));
+                _PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[3].Tag.ToString()), CodPuntoVenta, pantalla.Trim(),Int32.Parse(PictureBox[3].Tag.ToString()));
                 tmrActualizaPantalla_Tick(sender, e);
             }
 
@@ -988,7 +984,7 @@ namespace Soltenix.PantallaApp.Formularios
             {
                 CodigoPuntodeVenta(Group[4].Tag.ToString().Trim());
 
-                oki=_PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[4].Tag.ToString()), CodPuntoVenta,pantalla.Trim(),Int32.Parse(PictureBox[4].Tag.ToString()));
+                _PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[4].Tag.ToString()), CodPuntoVenta,pantalla.Trim(),Int32.Parse(PictureBox[4].Tag.ToString()));
                 tmrActualizaPantalla_Tick(sender, e);
             }
 
@@ -1004,7 +1000,7 @@ namespace Soltenix.PantallaApp.Formularios
             {
                 CodigoPuntodeVenta(Group[5].Tag.ToString().Trim());
 
-                oki=_PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[5].Tag.ToString()), CodPuntoVenta,pantalla.Trim(),Int32.Parse(PictureBox[5].Tag.ToString()));
+                _PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[5].Tag.ToString()), CodPuntoVenta,pantalla.Trim(),Int32.Parse(PictureBox[5].Tag.ToString()));
                 tmrActualizaPantalla_Tick(sender, e);
             }
         }
@@ -1019,7 +1015,7 @@ namespace Soltenix.PantallaApp.Formularios
             {
                 CodigoPuntodeVenta(Group[6].Tag.ToString().Trim());
 
-                oki=_PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[6].Tag.ToString()), CodPuntoVenta,pantalla.Trim(),Int32.Parse(PictureBox[6].Tag.ToString()));
+                _PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[6].Tag.ToString()), CodPuntoVenta,pantalla.Trim(),Int32.Parse(PictureBox[6].Tag.ToString()));
                 tmrActualizaPantalla_Tick(sender, e);
             }
 
@@ -1037,7 +1033,7 @@ namespace Soltenix.PantallaApp.Formularios
 
 
 
-                oki=_PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[7].Tag.ToString()), CodPuntoVenta, pantalla.Trim(), Int32.Parse(PictureBox[7].Tag.ToString()));
+                _PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[7].Tag.ToString()), CodPuntoVenta, pantalla.Trim(), Int32.Parse(PictureBox[7].Tag.ToString()));
                 tmrActualizaPantalla_Tick(sender, e);
             }
 
@@ -1053,7 +1049,7 @@ namespace Soltenix.PantallaApp.Formularios
             {
                 CodigoPuntodeVenta(Group[8].Tag.ToString().Trim());
 
-                oki=_PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[8].Tag.ToString()), CodPuntoVenta, pantalla.Trim(), Int32.Parse(PictureBox[8].Tag.ToString()));
+                _PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[8].Tag.ToString()), CodPuntoVenta, pantalla.Trim(), Int32.Parse(PictureBox[8].Tag.ToString()));
                 tmrActualizaPantalla_Tick(sender, e);
             }
                
@@ -1068,7 +1064,7 @@ namespace Soltenix.PantallaApp.Formularios
             {
                 CodigoPuntodeVenta(Group[9].Tag.ToString().Trim());
 
-                oki=_PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[9].Tag.ToString()), CodPuntoVenta, pantalla.Trim(),Int32.Parse(PictureBox[9].Tag.ToString()));
+                _PantallaCocinaManager.ModificaComandasenPantalla(Int32.Parse(Label[9].Tag.ToString()), CodPuntoVenta, pantalla.Trim(),Int32.Parse(PictureBox[9].Tag.ToString()));
                 tmrActualizaPantalla_Tick(sender, e);
             }
                 
