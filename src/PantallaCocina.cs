@@ -95,12 +95,12 @@ namespace Soltenix.PantallaApp.Formularios
                 t1.Text = _ConfiguracionManager.ObtieneValorConfig("WN_TIEMPO1");
                 t2.Text = _ConfiguracionManager.ObtieneValorConfig("WN_TIEMPO2");
 
-                int Tiempo2 = Convert.ToInt32(_ConfiguracionManager.ObtieneValorConfig("WC_INT_PEDIDO"));
+                int IntervaloPedido = Convert.ToInt32(_ConfiguracionManager.ObtieneValorConfig("WC_INT_PEDIDO"));
                 // The designer interval is 1000 ms, so WC_INT_PEDIDO is the refresh period in
                 // seconds: a value of 30 gives 30000 ms. Shown is raised only once, so the
                 // multiplication is never applied twice. A non-numeric value throws and ends in
                 // the message box below.
-                tmrActualizaPantalla.Interval = tmrActualizaPantalla.Interval * Tiempo2;
+                tmrActualizaPantalla.Interval = tmrActualizaPantalla.Interval * IntervaloPedido;
 
                 // Fills the slots at once instead of waiting for the first timer period.
                 tmrActualizaPantalla_Tick(sender, e);
@@ -167,7 +167,7 @@ namespace Soltenix.PantallaApp.Formularios
             }
         }
         
-        private void ActivaPanel(int NumeroControlPanel, string Texto, string Fecha_Hora, int NumComanda, string Punto)
+        private void ActivaPanel(int NumeroControlPanel, string Texto, string Hora, int NumComanda, string Punto)
         {
             // NumeroControlPanel runs from 1 to 10, while every control array is indexed from 0.
             Label[NumeroControlPanel - 1].BackColor = Color.Transparent;
@@ -179,18 +179,18 @@ namespace Soltenix.PantallaApp.Formularios
 
             // Delivery is checked after Anulado, so when both are set the delivery case applies
             // here.
-            int anulado = 0;
+            int tipoComanda = 0;
             if(Anulado)
             {
-                anulado = 1;
+                tipoComanda = 1;
 
             }
             if(Delivery)
             {
-                anulado = 2;
+                tipoComanda = 2;
             }
 
-            switch (anulado)
+            switch (tipoComanda)
             {
                 case 1:
                     Group[NumeroControlPanel - 1].Text = "COMANDA ANULADA " + NumComanda.ToString().Trim();
@@ -223,7 +223,7 @@ namespace Soltenix.PantallaApp.Formularios
             // wrapped height is set as the minimum; the previous order's minimum was cleared above.
             Label[NumeroControlPanel - 1].MaximumSize= new Size(250, 0);
             Label[NumeroControlPanel - 1].MinimumSize = new Size(0, Label[NumeroControlPanel - 1].GetPreferredSize(Label[NumeroControlPanel - 1].MaximumSize).Height);
-            Panel[NumeroControlPanel - 1].Tag = Fecha_Hora;
+            Panel[NumeroControlPanel - 1].Tag = Hora;
             Label[NumeroControlPanel - 1].Tag = NumComanda;
 
             // Runs last and rewrites the group title and colour, so the titles set in the switch
@@ -288,20 +288,20 @@ namespace Soltenix.PantallaApp.Formularios
             
 
             // Anulado is checked first here, so it applies when both flags are set.
-            int anulado = 0;
+            int tipoComanda = 0;
             if (Anulado)
             {
-                anulado = 1;
+                tipoComanda = 1;
             }
             else
             {
                 if (Delivery)
                 {
-                    anulado = 2;
+                    tipoComanda = 2;
                 }
             }
 
-            switch (anulado)
+            switch (tipoComanda)
             {
                 case 1:
                     Group[i].Text = "          ANULADA \n         COMANDA " + NumComanda.ToString().Trim();
@@ -694,16 +694,16 @@ namespace Soltenix.PantallaApp.Formularios
             }
         }
 
-        private void CodigoPuntodeVenta(string Cadena)
+        private void CodigoPuntodeVenta(string Nombre)
         {
-            // Only the first space-separated word of Cadena is compared with Descripcion, because
+            // Only the first space-separated word of Nombre is compared with Descripcion, because
             // the loop stops after index 0. PuntoVenta is overwritten with that word. If no
             // description matches, CodPuntoVenta keeps the value from the previous call.
-            string[] unArray= Cadena.Split(' ');
+            string[] Palabras= Nombre.Split(' ');
 
-            for (int i = 0; i < unArray.Length; i++)
+            for (int i = 0; i < Palabras.Length; i++)
             {
-                PuntoVenta= unArray[i];
+                PuntoVenta= Palabras[i];
 
                 foreach (DataRow row in dtPuntos.Rows)
                 {
@@ -718,14 +718,14 @@ namespace Soltenix.PantallaApp.Formularios
         }
 
         /// <summary>
-        /// Sets PuntoVenta to the description whose code equals Cadena, and the last match wins.
+        /// Sets PuntoVenta to the description whose code equals Codigo, and the last match wins.
         /// With no match, PuntoVenta keeps the previous order's name.
         /// </summary>
-        private void NombrePuntodeVenta(string Cadena)
+        private void NombrePuntodeVenta(string Codigo)
         {
             foreach (DataRow row in dtPuntos.Rows)
             {
-                if (row["CodPuntoDeVenta"].ToString() == Cadena)
+                if (row["CodPuntoDeVenta"].ToString() == Codigo)
                     PuntoVenta = row["Descripcion"].ToString();
             }
 
@@ -844,13 +844,13 @@ namespace Soltenix.PantallaApp.Formularios
                     {
                         try
                         {
-                            Thread MiThread1 = new Thread(new ThreadStart(Alarma));
-                            MiThread1.Start();
+                            Thread HiloAlarma = new Thread(new ThreadStart(Alarma));
+                            HiloAlarma.Start();
                             // The UI thread sleeps for one second here, so the screen neither
                             // repaints nor takes keys; the alarm that Alarma hands back to this
                             // thread starts after it.
                             Thread.Sleep(1000);
-                            MiThread1.Abort(); 
+                            HiloAlarma.Abort(); 
                         }
                         catch (Exception)
                         {
